@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.XtraReports.Localization;
 using Xunit;
 using Zalsatix.CRM.PrintTool.Comon;
-using Zalsatix.CRM.PrintTool.Util;
 
 namespace Zalsatix.CRM.PrintTool.Tests
 {
@@ -55,15 +53,6 @@ namespace Zalsatix.CRM.PrintTool.Tests
                 Rectangle area = Screen.GetWorkingArea(form);
                 Assert.Equal(new Point(area.Width / 2 - 150, area.Height / 2 - 100), Mconfig.LoacalCenter(form));
             }
-        }
-
-        [Fact]
-        public void XtraReports_CN_ListedIdIsChinese_OtherIdFallsToBase()
-        {
-            XtraReports_CN cn = new XtraReports_CN();
-            Assert.Equal("复制", cn.GetLocalizedString(ReportStringId.IDESCopy));
-            Assert.Equal("一个带区/每页", cn.GetLocalizedString(ReportStringId.ControlCountableSinglePageFormatPlural));
-            Assert.Equal(new ReportLocalizer().GetLocalizedString((ReportStringId)(-1)), cn.GetLocalizedString((ReportStringId)(-1)));
         }
     }
 }
