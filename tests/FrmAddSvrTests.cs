@@ -59,8 +59,7 @@ namespace Zalsatix.CRM.PrintTool.Tests
             using (Session s = new Session(Two))
             {
                 s.Open();
-                s.Grid.Items[1].Selected = true;
-                Application.DoEvents();
+                s.SelectRow(1);
                 Assert.Equal("srv-b", s.Value("F_ParamCode"));
                 Assert.Equal("report", s.Value("F_Vdir"));
                 Assert.Equal("009", s.Value("F_DBID"));
@@ -136,8 +135,7 @@ namespace Zalsatix.CRM.PrintTool.Tests
             using (Session s = new Session(Two))
             {
                 s.Open();
-                s.Grid.Items[1].Selected = true;
-                Application.DoEvents();
+                s.SelectRow(1);
                 s.Click("修改");
                 s.Type("服务名称：", "分部二");
                 s.Click("保存");
@@ -154,8 +152,7 @@ namespace Zalsatix.CRM.PrintTool.Tests
             using (Session s = new Session(Two))
             {
                 s.Open();
-                s.Grid.Items[1].Selected = true;
-                Application.DoEvents();
+                s.SelectRow(1);
                 s.Answers.Enqueue("No");
                 s.Click("删除");
                 Assert.Equal(2, ToolCfg.GetInstance().Databases.Database.Count);
@@ -209,8 +206,7 @@ namespace Zalsatix.CRM.PrintTool.Tests
             using (Session s = new Session(Two))
             {
                 s.Open();
-                s.Grid.Items[1].Selected = true;
-                Application.DoEvents();
+                s.SelectRow(1);
                 s.Click("修改");
                 s.Pick("是否默认", "是");
                 s.Click("保存");

@@ -66,6 +66,13 @@ namespace Zalsatix.CRM.PrintTool.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Clicks a row of the server grid.</summary>
+        public void SelectRow(int index)
+        {
+            Grid.Items[index].Selected = true;
+            Application.DoEvents();
+        }
+
         public ListView Grid
         {
             get { return Find<ListView>(Form); }

@@ -73,10 +73,7 @@ namespace DevExpress.XtraGrid
 
         internal void ShowFocus(int rowHandle)
         {
-            if (!list.Items[rowHandle].Selected)
-            {
-                list.Items[rowHandle].Selected = true;
-            }
+            list.Items[rowHandle].Selected = true;
         }
 
         public void BeginInit()
