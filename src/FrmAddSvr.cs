@@ -108,15 +108,17 @@ namespace Zalsatix.CRM.PrintTool
                 {
                     return;
                 }
-                db.Url = this.vGridControl1.Rows["F_ParamCode"].Properties.Value.ToString();
-                db.ServName = this.vGridControl1.Rows["F_ParamName"].Properties.Value.ToString();
-                db.Vdir = this.vGridControl1.Rows["F_Vdir"].Properties.Value.ToString();
+                // On modify db is the stored object, so the new values reach it only once the
+                // checks below pass; a refused save leaves cfg unchanged.
+                string url = this.vGridControl1.Rows["F_ParamCode"].Properties.Value.ToString();
+                string servName = this.vGridControl1.Rows["F_ParamName"].Properties.Value.ToString();
+                string vdir = this.vGridControl1.Rows["F_Vdir"].Properties.Value.ToString();
                 foreach (Zalsatix.CRM.PrintTool.Model.Database item in cfg.Databases.Database)
                 {
                     // A server counts as a duplicate when Url matches exactly and Vdir matches
                     // ignoring case, e.g. "reports" and "REPORTS" clash. item.ID != db.ID lets an
                     // entry being modified match itself.
-                    if (item.Url == db.Url && item.Vdir.ToUpper() == db.Vdir.ToUpper() && item.ID != db.ID)
+                    if (item.Url == url && item.Vdir.ToUpper() == vdir.ToUpper() && item.ID != db.ID)
                     {
                         MessageDxUtil.ShowTips("已经存在的服务器配置");
                         
@@ -136,6 +138,9 @@ namespace Zalsatix.CRM.PrintTool
                 {
                     return;
                 }
+                db.Url = url;
+                db.ServName = servName;
+                db.Vdir = vdir;
                 if (db.ID != 0)
                 {
                     // Where p.ID == db.ID is a lambda and ToList() builds a new list, so assigning

@@ -130,18 +130,24 @@ namespace Zalsatix.CRM.PrintTool.Tests
         }
 
         [Fact]
-        public void Modify_KeepsIdWithNewValues()
+        public void Modify_KeepsIdWithNewValues_RefusedDuplicateIsNotSavedLater()
         {
             using (Session s = new Session(Two))
             {
                 s.Open();
+                s.Click("修改");
+                s.Type("服务地址：", "srv-b");
+                s.Type("虚拟目录", "report");
+                s.Click("保存");
                 s.SelectRow(1);
                 s.Click("修改");
                 s.Type("服务名称：", "分部二");
                 s.Click("保存");
-                Assert.Equal(new[] { "保存成功" }, s.Messages);
+                Assert.Equal(new[] { "已经存在的服务器配置", "保存成功" }, s.Messages);
                 ToolCfg cfg = ToolCfg.GetInstance();
                 Assert.Equal(new[] { 1, 4 }, cfg.Databases.Database.Select(d => d.ID));
+                Assert.Equal("srv-a", cfg.Databases.Database[0].Url);
+                Assert.Equal("crm", cfg.Databases.Database[0].Vdir);
                 Assert.Equal("分部二", cfg.Databases.Database[1].ServName);
             }
         }

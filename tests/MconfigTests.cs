@@ -51,7 +51,7 @@ namespace Zalsatix.CRM.PrintTool.Tests
             using (Form form = new Form { Width = 300, Height = 200 })
             {
                 Rectangle area = Screen.GetWorkingArea(form);
-                Assert.Equal(new Point(area.Width / 2 - 150, area.Height / 2 - 100), Mconfig.LoacalCenter(form));
+                Assert.Equal(new Point(area.Left + area.Width / 2 - 150, area.Top + area.Height / 2 - 100), Mconfig.LoacalCenter(form));
             }
         }
     }

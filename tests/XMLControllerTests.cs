@@ -90,10 +90,10 @@ namespace Zalsatix.CRM.PrintTool.Tests
             XmlDocument doc = new XmlDocument();
             doc.Load(target);
             Assert.Equal("8", doc.SelectSingleNode("/DataTable/Rows[2]/@id").Value);
-            Assert.Equal("<b>bold</b>", doc.SelectSingleNode("/DataTable/Rows[2]/Name").InnerXml);
             Assert.Equal("a < b", doc.SelectSingleNode("/DataTable/Rows[1]/Name").InnerText);
             XMLController.ClearBufferByDirectoryName(dir);
             Assert.Equal(new[] { "7", "8" }, Ids(XMLController.XmlToDataTableByFile(target)));
+            Assert.Equal("<b>bold</b>", XMLController.XmlToDataTableByFile(target).Tables[0].Rows[1]["Name"]);
 
             dt.Rows.Clear();
             XMLController.DataTable2XML(target, dt);

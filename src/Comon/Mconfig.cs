@@ -119,11 +119,12 @@ namespace Zalsatix.CRM.PrintTool.Comon
             try
             {
                 RegistryKey Lmachine = Registry.LocalMachine;
-                RegistryKey key = Lmachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
                 // DeleteValue throws when the value is absent, so removing an entry that was never
-                // set returns false.
-                key.DeleteValue(keyName);
-                key.Close();
+                // set returns false; the using block closes the key either way.
+                using (RegistryKey key = Lmachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run"))
+                {
+                    key.DeleteValue(keyName);
+                }
             }
             catch
             {
@@ -154,12 +155,17 @@ namespace Zalsatix.CRM.PrintTool.Comon
         public static string setAotuStateBar(string KeyValue)
         {                        
             RegistryKey Lmachine = Registry.LocalMachine;            
-            // CreateSubKey is used even for this read, so it also needs write access and throws
-            // without it; nothing here catches that.
-            RegistryKey key = Lmachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");             
+            // Opened read-only, so a user without write access to the hive can still check; a
+            // missing Run key means nothing is set.
+            RegistryKey key = Lmachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
+            if (key == null)
+            {
+                return "";
+            }
             // The value name is the fixed prefix plus KeyValue, so it must match the name given to
             // SetAutoRun for the result to be "true".
             string str = key.GetValue("RaltafenGSSDCD" + KeyValue, "").ToString();
+            key.Close();
             if (str != "")
             {
                 return "true";
@@ -176,9 +182,9 @@ namespace Zalsatix.CRM.PrintTool.Comon
         {
             Rectangle r =new Rectangle();
             r = Screen.GetWorkingArea(frmMy);
-            // Centres within the working-area size only, ignoring its Left and Top, so on a screen
-            // whose working area does not start at 0,0 the point is offset.
-            return new Point(r.Width / 2 - frmMy.Width / 2, r.Height / 2 - frmMy.Height / 2);
+            // Offset by the working area's Left and Top, so the point is centred on the form's own
+            // screen even where that area does not start at 0,0.
+            return new Point(r.Left + r.Width / 2 - frmMy.Width / 2, r.Top + r.Height / 2 - frmMy.Height / 2);
         }
     }
 }

@@ -267,10 +267,9 @@ namespace Zalsatix.CRM.PrintTool.Comon
                             nod = docdata.CreateElement(dt.Columns[iCol].ColumnName);
                             try
                             {
-                                // Values are first tried as markup so stored XML fragments
-                                // round-trip; text that is not well-formed falls back to escaped
-                                // plain text.
-                                nod.InnerXml = dt.Rows[iRow][iCol].ToString();
+                                // Values are written as escaped plain text, which
+                                // XmlToDataTableByFile reads back unchanged through InnerText.
+                                nod.InnerText = dt.Rows[iRow][iCol].ToString();
                             }
                             catch
                             {

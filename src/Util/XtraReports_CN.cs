@@ -94,8 +94,8 @@ namespace Zalsatix.CRM.PrintTool.Util
                 case (ReportStringId.UD_GroupAndSortDesigner_AddGroupButtonTooltip): return "新增群组";
                 case (ReportStringId.UD_GroupAndSortDesigner_AddSortButtonTooltip): return "新增排序";
                 case (ReportStringId.UD_GroupAndSortDesigner_RemoveButtonTooltip): return "删除";
-                case (ReportStringId.UD_GroupAndSortDesigner_SortMoveDownButtonTooltip): return "上移";
-                case (ReportStringId.UD_GroupAndSortDesigner_SortMoveUpButtonTooltip): return "下移";
+                case (ReportStringId.UD_GroupAndSortDesigner_SortMoveDownButtonTooltip): return "下移";
+                case (ReportStringId.UD_GroupAndSortDesigner_SortMoveUpButtonTooltip): return "上移";
                 case (ReportStringId.UD_Messages_DesignerCaption): return "XtraReports";
                 // The <br/> tag is part of the returned text and is passed on unchanged. Keep it
                 // in any rewording so the prompt keeps its two-part shape.
@@ -301,7 +301,7 @@ namespace Zalsatix.CRM.PrintTool.Util
                 // label a whole group of items.
                 case (ReportStringId.VCategoryBarItemSubCatArrange): return "排列";
                 case (ReportStringId.VCategoryBarItemSubCatEdit): return "编辑";
-                case (ReportStringId.VCategoryBarItemSubCatFile): return "字体";
+                case (ReportStringId.VCategoryBarItemSubCatFile): return "文件";
                 case (ReportStringId.VCategoryBarItemSubCatNavi): return "导航";
                 case (ReportStringId.VCategoryBarItemSubCatReport): return "报表";
                 case (ReportStringId.VCategoryBarItemSubCatScript): return "脚本";
@@ -396,7 +396,7 @@ namespace Zalsatix.CRM.PrintTool.Util
                 // separator between description and pattern, and pairs must alternate
                 // description|pattern. Text in the "*.ext" positions is matched as a file pattern,
                 // not translated.
-                case (ReportStringId.VEditStyleDlgFileFormat): return "报表样式表文件 (*.repss)|*.repss'所有的文件(*.*)|*.*";
+                case (ReportStringId.VEditStyleDlgFileFormat): return "报表样式表文件 (*.repss)|*.repss|所有的文件(*.*)|*.*";
                 case (ReportStringId.VEditStyleDlgFileFormatBad): return "无效的文件格式";
                 case (ReportStringId.VEditStyleDlgMsgBoxSelMult): return "你已经选中了一种和多种风格";
                 case (ReportStringId.VEditStyleDlgMsgBoxSelNull): return "没有选中风格";
@@ -479,7 +479,7 @@ namespace Zalsatix.CRM.PrintTool.Util
                 case (ReportStringId.VRibbonPage_PDRP_SaveAs): return "另存为...";
                 case (ReportStringId.VRibbonPage_PDRP_SelectAll): return "选择所有";
                 case (ReportStringId.VRibbonPage_PDRP_SpaceDecreaseHoriz): return "减少间距";
-                case (ReportStringId.VRibbonPage_PDRP_SpaceDecreaseVert): return "增加间距";
+                case (ReportStringId.VRibbonPage_PDRP_SpaceDecreaseVert): return "减少间距";
                 case (ReportStringId.VRibbonPage_PDRP_SpaceMakeEqualHoriz): return "间距相等";
                 case (ReportStringId.VRibbonPage_PDRP_SpaceRemoveHoriz): return "删除间距";
                 case (ReportStringId.VRibbonPage_PDRP_StatusBar): return "状态条";
@@ -552,7 +552,7 @@ namespace Zalsatix.CRM.PrintTool.Util
                 case (ReportStringId.VRibbonPageGroup_SaveAs): return "用一个新名称来保存报表";
                 case (ReportStringId.VRibbonPageGroup_SelectAll): return "选择文档里面的所有控件";
                 case (ReportStringId.VRibbonPageGroup_SpaceDecreaseHoriz): return "减少选择的控件间距";
-                case (ReportStringId.VRibbonPageGroup_SpaceDecreaseVert): return "增加选择的控件间距";
+                case (ReportStringId.VRibbonPageGroup_SpaceDecreaseVert): return "减少选择的控件间距";
                 case (ReportStringId.VRibbonPageGroup_SpaceMakeEqualHoriz): return "使选择的控件间距相等";
                 case (ReportStringId.VRibbonPageGroup_SpaceRemoveHoriz): return "删除选择的控件间距";
                 case (ReportStringId.VRibbonPageGroup_TabMode): return "交换机之间选项卡式窗口 MDI 布局模式";
@@ -615,7 +615,7 @@ namespace Zalsatix.CRM.PrintTool.Util
                 case (ReportStringId.IDESFontItalic): return "斜体";
                 case (ReportStringId.IDESFontJustify): return "两边对齐";
                 case (ReportStringId.IDESFontUnderline): return "下划线";
-                case (ReportStringId.IDESHorzSpaceConcatenate): return "删除垂直间距";
+                case (ReportStringId.IDESHorzSpaceConcatenate): return "删除水平间距";
                 case (ReportStringId.IDESHorzSpaceDecrease): return "减少水平间距";
                 case (ReportStringId.IDESHorzSpaceIncrease): return "增加水平间距";
                 case (ReportStringId.IDESHorzSpaceMakeEqual): return "水平间距相等";
@@ -628,7 +628,7 @@ namespace Zalsatix.CRM.PrintTool.Util
                 case (ReportStringId.IDESSizeSizeToGrid): return "均匀排列";
                 case (ReportStringId.IDESHelpText_TableField_Hint): return "拖放对象来创建一个表;或者用鼠标右键或者SHIFT拖拽对象来创建一个'头'表;或者使用上下文菜单来增加一个计算字段或者参数.";
                 case (ReportStringId.IDESUndo): return "撤销";
-                case (ReportStringId.IDESVertSpaceConcatenate): return "删除水平间距";
+                case (ReportStringId.IDESVertSpaceConcatenate): return "删除垂直间距";
                 case (ReportStringId.IDESVertSpaceDecrease): return "减少垂直间距";
                 case (ReportStringId.IDESVertSpaceIncrease): return "增加垂直间距";
                 case (ReportStringId.IDESVertSpaceMakeEqual): return "垂直间距相等";
@@ -646,7 +646,7 @@ namespace Zalsatix.CRM.PrintTool.Util
                 case (ReportStringId.ReportDesigner_InsertButtonText): return "插入...";
                 case (ReportStringId.ReportDesigner_NavigationButtonText): return "导航...";
                 case (ReportStringId.ReportDesigner_NoStyleErrorButtonText): return "清除";
-                case (ReportStringId.ReportDesigner_OpenFileDialogFilter): return "载入文件...";
+                case (ReportStringId.ReportDesigner_OpenFileDialogFilter): return "报表文件 (*.repx)|*.repx|所有的文件(*.*)|*.*";
                 case (ReportStringId.ReportDesigner_PreviewerButtonText): return "设计器...";
                 case (ReportStringId.ReportDesigner_SaveButtonText): return "存储...";
                 case (ReportStringId.ReportDesigner_SummaryButtonText): return "摘要...";
