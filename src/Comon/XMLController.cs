@@ -265,16 +265,9 @@ namespace Zalsatix.CRM.PrintTool.Comon
                         else // 添加为节点
                         {
                             nod = docdata.CreateElement(dt.Columns[iCol].ColumnName);
-                            try
-                            {
-                                // Values are written as escaped plain text, which
-                                // XmlToDataTableByFile reads back unchanged through InnerText.
-                                nod.InnerText = dt.Rows[iRow][iCol].ToString();
-                            }
-                            catch
-                            {
-                                nod.InnerText = dt.Rows[iRow][iCol].ToString();
-                            }
+                            // Values are written as escaped plain text, which XmlToDataTableByFile
+                            // reads back unchanged through InnerText.
+                            nod.InnerText = dt.Rows[iRow][iCol].ToString();
                             nodRow.AppendChild(nod);
                         }
                     } 
